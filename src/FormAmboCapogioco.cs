@@ -691,8 +691,9 @@ namespace Studio_Ambi
             for (int i = 1; i <= 1000; i++)
             {
                 int idxEstr = idxSortitaCapigioco - i;
-                if (idxEstr > _cfgRicerca.idxEnd)
-                    continue;
+                // The walk stops at the archive's first draw.
+                if (idxEstr < 1)
+                    break;
                 Estrazione estrazione = Statiche.archivio.OttieniEstrazione(idxEstr);
                 foreach(TipoRuota ruota in ruoteGioco)
                 {

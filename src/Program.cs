@@ -18,7 +18,7 @@ namespace Studio_Ambi
             // Must run before the form is created, because the form relies on the shared state set
             // here.
             PrepareApp();
-            Application.Run(new FormMain());
+            Application.Run(new FormAmboCapogioco());
         }
 
 
