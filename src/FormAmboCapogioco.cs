@@ -564,8 +564,7 @@ namespace Studio_Ambi
 
               // Rows are inserted at the top, so the last case in _casiDaValutare appears first.
               listViewCasiEsaminati.Items.Insert(0, newRow);
-              listViewCasiEsaminati.EndUpdate();
-              if (listViewCasiEsaminati.Items.Count > 0) listViewCasiEsaminati.Items[0].Selected = true;
+           }
 
               labelVincenti.Text = statistica.casiVincenti.ToString();
               labelInCorso.Text = statistica.casiInCorso.ToString();
@@ -587,7 +586,6 @@ namespace Studio_Ambi
               labelTotAmbiLEff.Text = ((statistica.presAmbiL * 100) / totGiocati).ToString() + "%";
               labelTotTerniLEff.Text = ((statistica.presTerniL * 100) / totGiocati).ToString() + "%";
               labelTotQuaterneEff.Text = ((statistica.presQuaterne * 100) / totGiocati).ToString() + "%";
-           }
            listViewCasiEsaminati.EndUpdate();
            if (listViewCasiEsaminati.Items.Count > 0) listViewCasiEsaminati.Items[0].Selected = true;
         }

@@ -70,5 +70,19 @@ namespace StudioAmbi.Tests
             Assert.Equal(casi, Banco.Casi(form).Select(c => c[0] + " " + c[1]));
             form.Close();
         }
+
+        [Fact]
+        public void ElaboraWithNoCase_ClearsTheStatistics()
+        {
+            FormAmboCapogioco form = Banco.Avvia();
+            Banco.Elabora(form);
+            // April has no draws in the archive.
+            Banco.Campo<ComboBox>(form, "comboBoxMesi").SelectedIndex = 4;
+            Banco.Elabora(form);
+
+            Assert.Empty(Banco.Casi(form));
+            Assert.Equal(new[] { "0", "0", "0%" }, new[] { "labelVincenti", "labelTotAmbate", "labelTotAmbateEff" }.Select(l => Banco.Testo(form, l)));
+            form.Close();
+        }
     }
 }
