@@ -68,7 +68,10 @@ namespace Utility.HtmlConv
 
                 // Browsers read </br> as a line break, as the reports expect.
                 html = Regex.Replace(html, "</br>", "<br>", RegexOptions.IgnoreCase);
-                foreach (IElement elemento in HtmlWorker.ParseToList(new StringReader(html), null))
+                // HTMLWorker alone sets h1 far smaller than a browser does.
+                StyleSheet stili = new StyleSheet();
+                stili.LoadTagStyle("h1", "size", "24pt");
+                foreach (IElement elemento in HtmlWorker.ParseToList(new StringReader(html), stili))
                     document.Add(elemento);
 
                 document.Close();
