@@ -421,6 +421,8 @@ namespace Studio_Ambi
 
                         EstrazioneRuota stRuotaUno = estrazione.OttieniEstrazioneRuota(ruotaUno);
                         EstrazioneRuota stRuotaDue = estrazione.OttieniEstrazioneRuota(ruotaDue);
+                        // A wheel with no data in this draw is skipped.
+                        if (stRuotaUno == null || stRuotaDue == null) continue;
 
                         // Calcolo ambi
                         List<Numeri> ambiRuotaUno = LottoLibrary2.Utility.OttieniCombinazioni(stRuotaUno.Numeri, new List<TipoCombinazione>() { TipoCombinazione.EstAmbo });
@@ -696,6 +698,8 @@ namespace Studio_Ambi
                 foreach(TipoRuota ruota in ruoteGioco)
                 {
                     EstrazioneRuota er = estrazione.OttieniEstrazioneRuota(ruota);
+                    // A wheel with no data in this draw is skipped.
+                    if (er == null) continue;
                     if (er.Numeri.Valori.Contains(capogioco))
                     {
                         foreach (int estratto in er.Numeri.Valori)

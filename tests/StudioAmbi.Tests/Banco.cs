@@ -16,7 +16,8 @@ namespace StudioAmbi.Tests
     /// Sets the program up as Program.Main does, on an archive the test writes in a temporary
     /// user data folder. Draw i falls on day 2k+1 of its month, ten draws a month from January
     /// 2024. On the draws not listed in Speciali, wheel w holds 5w+1..5w+5, so no two wheels share
-    /// an ambo and the numbers from 56 up appear only where Speciali puts them.
+    /// an ambo and the numbers from 56 up appear only where Speciali puts them. As in an archive
+    /// begun before the Nazionale wheel, RN has no numbers in the first four draws.
     /// </summary>
     static class Banco
     {
@@ -70,6 +71,8 @@ namespace StudioAmbi.Tests
             {
                 foreach (TipoRuota ruota in LottoLibrary2.Utility.PrendiRuoteVisibili())
                 {
+                    if (ruota == TipoRuota.RN && i <= 4)
+                        continue;
                     int[] numeri = Enumerable.Range(5 * (int)ruota + 1, 5).ToArray();
                     Dictionary<TipoRuota, int[]> speciale;
                     if (Speciali.TryGetValue(i, out speciale) && speciale.ContainsKey(ruota))

@@ -38,7 +38,8 @@ namespace StudioAmbi.Tests
 
             var casi = Banco.Casi(form);
             // Newest first. The lead is the smallest number of the signal ambi; the companions are
-            // the three most frequent beside it in the earlier draws, back to the archive's first.
+            // the three most frequent beside it in the earlier draws, back to the archive's first,
+            // on the wheels each draw holds: RN, missing from draws 1 to 4, is passed over there.
             Assert.Equal(new[] { Banco.Giorno(28), "In corso", "1", "56", "57-58-59-", "0", "0", "0", "0", "0" }, casi[0]);
             Assert.Equal(new[] { Banco.Giorno(20), "Negativo", "3", "60", "61-62-63-", "0", "0", "0", "0", "0" }, casi[1]);
             Assert.Equal(new[] { Banco.Giorno(15), "Positivo", "1", "60", "61-62-63-", "1", "0", "0", "0", "0" }, casi[2]);
