@@ -201,6 +201,9 @@ namespace Studio_Ambi
             comboBoxMigliorePer.Items.Add("Ambo secco");
             comboBoxMigliorePer.Items.Add("Ambo in lunghetta");
             comboBoxMigliorePer.SelectedIndex = 0;
+
+            // Until the first Elabora the export reports these opening parameters.
+            FormToCfg();
         }
 
         private void toolStripButtonEsci_Click(object sender, EventArgs e)

@@ -112,7 +112,27 @@ namespace StudioAmbi.Tests
         public void EsportaRisultati_WritesTheReportToAPdf()
         {
             FormAmboCapogioco form = Banco.Avvia();
+            // Before any Elabora the report holds the window's opening range and no case.
+            string[] righe = Esporta(form);
+            Assert.Contains("Ricerca dal " + Banco.Giorno(1) + " al " + Banco.Giorno(30), righe);
+            Assert.DoesNotContain(righe, r => r.StartsWith("Caso del"));
+
             Banco.Elabora(form);
+            righe = Esporta(form);
+            Assert.Contains("Ruote di ricerca: BAR;CAG;FIR;GEN;MIL;NAP;PAL;ROM;TOR;VEN;NAZ;", righe);
+            Assert.Contains("Caso del " + Banco.Giorno(20) + " (Negativo)", righe);
+            Assert.Contains("previsione: 56 abbinamenti: 57-58-59-", righe);
+            Assert.Contains("ambate -> 4", righe);
+            Assert.Contains("il " + Banco.Giorno(6) + " sulla ruota di Napoli --> 60 al colpo 1", righe);
+            Assert.Contains("il " + Banco.Giorno(6) + " sulla ruota di Napoli --> 60-61-62-63 al colpo 1", righe);
+            form.Close();
+        }
+
+        /// <summary>
+        /// Esporta risultati to a new PDF, read back as its lines.
+        /// </summary>
+        private static string[] Esporta(FormAmboCapogioco form)
+        {
             string pdf = Path.Combine(Path.GetTempPath(), "studio-ambi-" + System.Guid.NewGuid().ToString("N") + ".pdf");
             Statiche.saveFileDialogPDF.FileName = pdf;
 
@@ -130,13 +150,7 @@ namespace StudioAmbi.Tests
             Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
             string[] righe = pdftotext.StandardOutput.ReadToEnd().Split('\n').Select(r => Regex.Replace(r.Trim(), @"\s+", " ")).ToArray();
             pdftotext.WaitForExit();
-            Assert.Contains("Ruote di ricerca: BAR;CAG;FIR;GEN;MIL;NAP;PAL;ROM;TOR;VEN;NAZ;", righe);
-            Assert.Contains("Caso del " + Banco.Giorno(20) + " (Negativo)", righe);
-            Assert.Contains("previsione: 56 abbinamenti: 57-58-59-", righe);
-            Assert.Contains("ambate -> 4", righe);
-            Assert.Contains("il " + Banco.Giorno(6) + " sulla ruota di Napoli --> 60 al colpo 1", righe);
-            Assert.Contains("il " + Banco.Giorno(6) + " sulla ruota di Napoli --> 60-61-62-63 al colpo 1", righe);
-            form.Close();
+            return righe;
         }
 
         [Fact]
