@@ -121,7 +121,7 @@ namespace Studio_Ambi
                 return sc;
             }
 
-            public bool Vicente()
+            public bool Vincente()
             {
                 // A case is positive if any of the five kinds of outcome has at least one hit.
                 if (sortiteAmbiSecchi.Count > 0 || sortiteAmbate.Count > 0 || sortiteAmbiLung.Count > 0 || sortiteTerniLung.Count > 0 || sortiteQuatLung.Count > 0) return true;
@@ -319,7 +319,7 @@ namespace Studio_Ambi
                 }
                 MostraRisultati(migliore);
             }
-            else if (radioButtonMiglioreCoppuaRuote.Checked)
+            else if (radioButtonMiglioreCoppiaRuote.Checked)
             {
                Dictionary<String, Statistica> migStatCoppiaRuote = new Dictionary<string, Statistica>();
 
@@ -504,7 +504,7 @@ namespace Studio_Ambi
                 // Each case is counted in exactly one of the three outcomes. Winning takes
                 // precedence, so a case that has already won is not counted as in progress even if
                 // its window is still open.
-                if (caso.Vicente())
+                if (caso.Vincente())
                     statistica.casiVincenti++;
                 else if(caso.InCorso(_cfgRicerca.colpi, _cfgRicerca.idxEnd))
                     statistica.casiInCorso++;
@@ -545,7 +545,7 @@ namespace Studio_Ambi
            {
               ListViewItem newRow = new ListViewItem();
               newRow.Text = cg.DataEstrazione.ToShortDateString();
-              if (cg.Vicente()) 
+              if (cg.Vincente()) 
               {
                 newRow.SubItems.Add("Positivo");
               }
@@ -984,7 +984,7 @@ namespace Studio_Ambi
                html += "selezionate -> " + labelRuoteDiGioco.Text + "</br>";
            else if (radioButtonMiglioreRuota.Checked)
                html += "la migliore -> " + labelRuoteDiGioco.Text + "</br>";
-           else if (radioButtonMiglioreCoppuaRuote.Checked)
+           else if (radioButtonMiglioreCoppiaRuote.Checked)
                html += "la migliore coppia -> " + labelRuoteDiGioco.Text + "</br>";
            html += "Ottimizzato per: " + comboBoxMigliorePer.Text;
            if (radioButtonBestFreq.Checked)
@@ -1126,7 +1126,7 @@ namespace Studio_Ambi
         private CheckBox checkBox1;
         private RadioButton radioButtonRuote;
         private RadioButton radioButtonMiglioreRuota;
-        private RadioButton radioButtonMiglioreCoppuaRuote;
+        private RadioButton radioButtonMiglioreCoppiaRuote;
         private ComboBox comboBoxMigliorePer;
         private Label label1;
         private Panel panel3;
@@ -1172,7 +1172,7 @@ namespace Studio_Ambi
             radioButtonBestFreq = new RadioButton();
             comboBoxMigliorePer = new ComboBox();
             label1 = new Label();
-            radioButtonMiglioreCoppuaRuote = new RadioButton();
+            radioButtonMiglioreCoppiaRuote = new RadioButton();
             radioButtonMiglioreRuota = new RadioButton();
             radioButtonRuote = new RadioButton();
             checkBox1 = new CheckBox();
@@ -1436,7 +1436,7 @@ namespace Studio_Ambi
             groupBox2.Controls.Add(panel3);
             groupBox2.Controls.Add(comboBoxMigliorePer);
             groupBox2.Controls.Add(label1);
-            groupBox2.Controls.Add(radioButtonMiglioreCoppuaRuote);
+            groupBox2.Controls.Add(radioButtonMiglioreCoppiaRuote);
             groupBox2.Controls.Add(radioButtonMiglioreRuota);
             groupBox2.Controls.Add(radioButtonRuote);
             groupBox2.Controls.Add(checkBox1);
@@ -1502,16 +1502,16 @@ namespace Studio_Ambi
             label1.TabIndex = 16;
             label1.Text = "Migliore per";
             // 
-            // radioButtonMiglioreCoppuaRuote
+            // radioButtonMiglioreCoppiaRuote
             // 
-            radioButtonMiglioreCoppuaRuote.AutoSize = true;
-            radioButtonMiglioreCoppuaRuote.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            radioButtonMiglioreCoppuaRuote.Location = new Point(7, 96);
-            radioButtonMiglioreCoppuaRuote.Name = "radioButtonMiglioreCoppuaRuote";
-            radioButtonMiglioreCoppuaRuote.Size = new Size(78, 17);
-            radioButtonMiglioreCoppuaRuote.TabIndex = 15;
-            radioButtonMiglioreCoppuaRuote.Text = "Migliori due";
-            radioButtonMiglioreCoppuaRuote.UseVisualStyleBackColor = true;
+            radioButtonMiglioreCoppiaRuote.AutoSize = true;
+            radioButtonMiglioreCoppiaRuote.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            radioButtonMiglioreCoppiaRuote.Location = new Point(7, 96);
+            radioButtonMiglioreCoppiaRuote.Name = "radioButtonMiglioreCoppiaRuote";
+            radioButtonMiglioreCoppiaRuote.Size = new Size(78, 17);
+            radioButtonMiglioreCoppiaRuote.TabIndex = 15;
+            radioButtonMiglioreCoppiaRuote.Text = "Migliori due";
+            radioButtonMiglioreCoppiaRuote.UseVisualStyleBackColor = true;
             // 
             // radioButtonMiglioreRuota
             // 

@@ -77,7 +77,7 @@ namespace StudioAmbi.Tests
         public void ElaboraMiglioriDue_PicksThePairOfWheels()
         {
             FormAmboCapogioco form = Banco.Avvia();
-            Banco.Elabora(form, "radioButtonMiglioreCoppuaRuote");
+            Banco.Elabora(form, "radioButtonMiglioreCoppiaRuote");
 
             Assert.Equal("NAP;TOR;", Banco.Testo(form, "labelRuoteDiGioco"));
             Assert.Equal("5", Banco.Testo(form, "labelTotAmbate"));
