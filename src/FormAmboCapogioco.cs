@@ -942,11 +942,11 @@ namespace Studio_Ambi
               checkedListBoxRuoteRicerca.SetItemCheckState(i, checkBoxTutteRicerca.CheckState);
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxTutteGioco_CheckedChanged(object sender, EventArgs e)
         {
            // Applies the state of the "Tutte" box to every play wheel.
            for (int i = 0; i < checkedListBoxRuoteGioco.Items.Count; i++)
-              checkedListBoxRuoteGioco.SetItemCheckState(i, checkBox1.CheckState);
+              checkedListBoxRuoteGioco.SetItemCheckState(i, checkBoxTutteGioco.CheckState);
         }
 
         private void checkedListBoxRuoteGioco_SelectedValueChanged(object sender, EventArgs e)
@@ -956,7 +956,7 @@ namespace Studio_Ambi
               labelRuoteDiGioco.Text += (MSUtilities.EnumUtils.GetShortDescription(ruota) + ";");
         }
 
-    private void toolStripButton1_Click_1(object sender, EventArgs e)
+    private void toolStripButtonEsporta_Click(object sender, EventArgs e)
     {
        EsportaRisultati();
     }
@@ -1123,7 +1123,7 @@ namespace Studio_Ambi
         private LottoLibrary2.UserControls.UCEstrazione ucEstrazioneAl;
         private LottoLibrary2.UserControls.UCEstrazione ucEstrazioneDal;
         private CheckBox checkBoxTutteRicerca;
-        private CheckBox checkBox1;
+        private CheckBox checkBoxTutteGioco;
         private RadioButton radioButtonRuote;
         private RadioButton radioButtonMiglioreRuota;
         private RadioButton radioButtonMiglioreCoppiaRuote;
@@ -1134,7 +1134,7 @@ namespace Studio_Ambi
         private RadioButton radioButtonBestFreq;
         private Label label6;
         private Label labelRuoteDiGioco;
-        private ToolStripButton toolStripButton1;
+        private ToolStripButton toolStripButtonEsporta;
 
         protected override void Dispose(bool disposing)
         {
@@ -1163,7 +1163,7 @@ namespace Studio_Ambi
             checkedListBoxRuoteRicerca = new CheckedListBox();
             toolStrip1 = new ToolStrip();
             toolStripButtonElabora = new ToolStripButton();
-            toolStripButton1 = new ToolStripButton();
+            toolStripButtonEsporta = new ToolStripButton();
             toolStripSeparator1 = new ToolStripSeparator();
             toolStripButtonEsci = new ToolStripButton();
             groupBox2 = new GroupBox();
@@ -1175,7 +1175,7 @@ namespace Studio_Ambi
             radioButtonMiglioreCoppiaRuote = new RadioButton();
             radioButtonMiglioreRuota = new RadioButton();
             radioButtonRuote = new RadioButton();
-            checkBox1 = new CheckBox();
+            checkBoxTutteGioco = new CheckBox();
             numericUpDownColpiGioco = new NumericUpDown();
             label8 = new Label();
             checkedListBoxRuoteGioco = new CheckedListBox();
@@ -1390,7 +1390,7 @@ namespace Studio_Ambi
             // 
             toolStrip1.Items.AddRange(new ToolStripItem[] {
             toolStripButtonElabora,
-            toolStripButton1,
+            toolStripButtonEsporta,
             toolStripSeparator1,
             toolStripButtonEsci});
             toolStrip1.Location = new Point(0, 0);
@@ -1408,14 +1408,14 @@ namespace Studio_Ambi
             toolStripButtonElabora.Text = "Elabora";
             toolStripButtonElabora.Click += new EventHandler(toolStripButtonElabora_Click);
             // 
-            // toolStripButton1
+            // toolStripButtonEsporta
             // 
-            toolStripButton1.Image = Properties.Resources.pdf_16x16;
-            toolStripButton1.ImageTransparentColor = Color.Magenta;
-            toolStripButton1.Name = "toolStripButton1";
-            toolStripButton1.Size = new Size(108, 22);
-            toolStripButton1.Text = "Esporta risultati";
-            toolStripButton1.Click += new EventHandler(toolStripButton1_Click_1);
+            toolStripButtonEsporta.Image = Properties.Resources.pdf_16x16;
+            toolStripButtonEsporta.ImageTransparentColor = Color.Magenta;
+            toolStripButtonEsporta.Name = "toolStripButtonEsporta";
+            toolStripButtonEsporta.Size = new Size(108, 22);
+            toolStripButtonEsporta.Text = "Esporta risultati";
+            toolStripButtonEsporta.Click += new EventHandler(toolStripButtonEsporta_Click);
             // 
             // toolStripSeparator1
             // 
@@ -1439,7 +1439,7 @@ namespace Studio_Ambi
             groupBox2.Controls.Add(radioButtonMiglioreCoppiaRuote);
             groupBox2.Controls.Add(radioButtonMiglioreRuota);
             groupBox2.Controls.Add(radioButtonRuote);
-            groupBox2.Controls.Add(checkBox1);
+            groupBox2.Controls.Add(checkBoxTutteGioco);
             groupBox2.Controls.Add(numericUpDownColpiGioco);
             groupBox2.Controls.Add(label8);
             groupBox2.Controls.Add(checkedListBoxRuoteGioco);
@@ -1537,20 +1537,20 @@ namespace Studio_Ambi
             radioButtonRuote.Text = "Selezione";
             radioButtonRuote.UseVisualStyleBackColor = true;
             // 
-            // checkBox1
+            // checkBoxTutteGioco
             // 
-            checkBox1.AutoSize = true;
-            checkBox1.Checked = true;
-            checkBox1.CheckState = CheckState.Checked;
-            checkBox1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            checkBox1.Location = new Point(93, 187);
-            checkBox1.Margin = new Padding(4, 3, 4, 3);
-            checkBox1.Name = "checkBox1";
-            checkBox1.Size = new Size(51, 17);
-            checkBox1.TabIndex = 1;
-            checkBox1.Text = "Tutte";
-            checkBox1.UseVisualStyleBackColor = true;
-            checkBox1.CheckedChanged += new EventHandler(checkBox1_CheckedChanged);
+            checkBoxTutteGioco.AutoSize = true;
+            checkBoxTutteGioco.Checked = true;
+            checkBoxTutteGioco.CheckState = CheckState.Checked;
+            checkBoxTutteGioco.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            checkBoxTutteGioco.Location = new Point(93, 187);
+            checkBoxTutteGioco.Margin = new Padding(4, 3, 4, 3);
+            checkBoxTutteGioco.Name = "checkBoxTutteGioco";
+            checkBoxTutteGioco.Size = new Size(51, 17);
+            checkBoxTutteGioco.TabIndex = 1;
+            checkBoxTutteGioco.Text = "Tutte";
+            checkBoxTutteGioco.UseVisualStyleBackColor = true;
+            checkBoxTutteGioco.CheckedChanged += new EventHandler(checkBoxTutteGioco_CheckedChanged);
             // 
             // numericUpDownColpiGioco
             // 

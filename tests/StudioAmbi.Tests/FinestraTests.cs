@@ -144,7 +144,7 @@ namespace StudioAmbi.Tests
                     aperto.AcceptButton.PerformClick();
             };
             timer.Start();
-            Banco.Campo<ToolStripButton>(form, "toolStripButton1").PerformClick();
+            Banco.Campo<ToolStripButton>(form, "toolStripButtonEsporta").PerformClick();
             timer.Stop();
 
             Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
@@ -164,7 +164,7 @@ namespace StudioAmbi.Tests
             Assert.Empty(ricerca.CheckedItems);
             Assert.Equal(11, gioco.CheckedItems.Count);
 
-            Banco.Campo<CheckBox>(form, "checkBox1").Checked = false;
+            Banco.Campo<CheckBox>(form, "checkBoxTutteGioco").Checked = false;
             Assert.Empty(gioco.CheckedItems);
 
             Banco.Campo<CheckBox>(form, "checkBoxTutteRicerca").Checked = true;
