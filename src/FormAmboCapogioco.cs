@@ -646,14 +646,14 @@ namespace Studio_Ambi
 
         private void AddSortita(string tipo, Sortita sort)
         {
-            ListViewItem ambata= new ListViewItem();
-            ambata.Text = sort.Estrazione.Data.ToShortDateString();
-            ambata.SubItems.Add(tipo);
-            ambata.SubItems.Add(sort.EstrazioneRuota.TipoRuota.ToString());
-            ambata.SubItems.Add(sort.Colpi.ToString());
-            ambata.SubItems.Add(sort.sortiti.Key);
-            ambata.Tag = sort;
-            listViewSortite.Items.Add(ambata);
+            ListViewItem newRow = new ListViewItem();
+            newRow.Text = sort.Estrazione.Data.ToShortDateString();
+            newRow.SubItems.Add(tipo);
+            newRow.SubItems.Add(sort.EstrazioneRuota.TipoRuota.ToString());
+            newRow.SubItems.Add(sort.Colpi.ToString());
+            newRow.SubItems.Add(sort.sortiti.Key);
+            newRow.Tag = sort;
+            listViewSortite.Items.Add(newRow);
         }
 
         /// <summary>
@@ -895,10 +895,10 @@ namespace Studio_Ambi
 
                     break;
                 case TipoCombinazione.EstAmbo:
-                    List<Numeri> ambiActive = LottoLibrary2.Utility.OttieniCombinazioni(numeri, new List<TipoCombinazione>() { TipoCombinazione.EstAmbo });
-                    foreach (Numeri amboActive in ambiActive)
+                    List<Numeri> ambi = LottoLibrary2.Utility.OttieniCombinazioni(numeri, new List<TipoCombinazione>() { TipoCombinazione.EstAmbo });
+                    foreach (Numeri ambo in ambi)
                     {
-                        combinazioni.Add(amboActive);
+                        combinazioni.Add(ambo);
                     }
                     break;
             }
@@ -969,10 +969,10 @@ namespace Studio_Ambi
            html += "<h1>Studio ambi 1.0 - Report Ambo Capogioco</h1></br>";
            html += "<p>Parametri di ricerca</p>";
            html += "Ricerca dal " + Statiche.archivio.OttieniEstrazione(_cfgRicerca.idxStart).Data.ToShortDateString() + " al " + Statiche.archivio.OttieniEstrazione(_cfgRicerca.idxEnd).Data.ToShortDateString() + "</br>";
-           string ruote2 = "";
+           string ruoteRicerca = "";
            foreach (TipoRuota ruota in _cfgRicerca.ruoteRicerca)
-               ruote2 += (MSUtilities.EnumUtils.GetShortDescription(ruota) + ";");
-           html += "Ruote di ricerca: " + ruote2 + "</br>";
+               ruoteRicerca += (MSUtilities.EnumUtils.GetShortDescription(ruota) + ";");
+           html += "Ruote di ricerca: " + ruoteRicerca + "</br>";
            html += "Mese di ricerca: " + comboBoxMesi.Text + "</br>";
            html += "Indice mensile di ricerca: " + comboBoxIndiceMensile.Text + "</br>";
            html += "Ultimi casi: " + _cfgRicerca.ultimiCasi.ToString() + "</br>";
