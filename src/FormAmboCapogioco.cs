@@ -110,7 +110,6 @@ namespace Studio_Ambi
             public List<Sortita> GetTipoSortita(TipoCombinazione tipoSortita)
             {
                 List<Sortita> sc = new List<Sortita>();
-                List<Sortita> scs = null;
 
                 foreach (Sortita s in usciteCasoUno)
                 {
@@ -391,7 +390,6 @@ namespace Studio_Ambi
             _casi = new Dictionary<int, List<Caso>>();
             for (int idxEstr = _cfgRicerca.idxStart; idxEstr <= _cfgRicerca.idxEnd; idxEstr++)
             {
-                bool trovato = false;
                 Estrazione estrazione = Statiche.archivio.OttieniEstrazione(idxEstr);
 
                 #region Verifiche per Filtri
@@ -441,7 +439,6 @@ namespace Studio_Ambi
                                 // several Caso entries, one per matching ambo and wheel pair.
                                 if (ambU.Key.Equals(ambD.Key))
                                 {
-                                    trovato = true;
                                     List<Caso> casi = null;
                                     _casi.TryGetValue(idxEstr, out casi);
                                     if (casi == null)
@@ -785,8 +782,6 @@ namespace Studio_Ambi
         /// </summary>
         private void CalcolaUscite(CasoGioco casoGioco, Numeri abbinamenti, List<TipoRuota> ruoteGioco)
         {
-            List<Sortita> usciteCasoUno = new List<Sortita>();
-
             // Calcolo ambo casoGioco
             List<Numeri> ambiSecchi = new List<Numeri>();
             List<Numeri> ambLung = new List<Numeri>();
