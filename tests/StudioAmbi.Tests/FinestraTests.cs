@@ -9,7 +9,7 @@ using Xunit;
 namespace StudioAmbi.Tests
 {
     /// <summary>
-    /// One test for each job of the Ambi Capogioco window, on the archive that Banco writes.
+    /// One test for each action of the Ambi Capogioco window, on the archive that Banco writes.
     /// </summary>
     public class FinestraTests
     {
